@@ -48,7 +48,7 @@ class Device {
             lock (this) answer = new XElement(Service + call.Name.LocalName + "Response", Dispatch(call));
         } catch (Exception error) {
             context.Response.StatusCode = 500;
-            answer = new XElement(Soap + "Fault", new XElement("faultcode", "s:Server"), new XElement("faultstring", error.Message));
+            answer = new XElement(Soap + "Fault", new XElement("faultcode", "s:Server"), new XElement("faultstring", error.Message), new XElement("detail"));
         }
         var envelope = new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "s", Soap), new XElement(Soap + "Body", answer));
         context.Response.ContentType = "text/xml; charset=utf-8";

@@ -1,4 +1,8 @@
+using System;
+using System.IO;
+using System.Linq;
 using System.Net;
+using System.Reflection;
 using System.Web.Services.Protocols;
 using TcAdsWcf_Sample11.TwinCAT.Ads.WCF;
 using Xunit;
@@ -108,6 +112,20 @@ namespace TcAdsWcf_Sample11.Tests {
             var service = Service();
             service.Write1(null, Port, true, "MAIN.unsent", new byte[] { 1, 2, 3 });
             Assert.Empty(service.Read1(null, Port, true, "MAIN.unsent", 3, false));
+        }
+
+        [Fact]
+        public void ExampleWritesTheGivenTextAndPrintsItReadBack() {
+            string path = typeof(ProxyTests).Assembly.GetCustomAttributes<AssemblyMetadataAttribute>().Single(a => a.Key == "Example").Value;
+            var output = new StringWriter();
+            TextWriter console = Console.Out;
+            Console.SetOut(output);
+            try {
+                Assembly.LoadFrom(path).EntryPoint.Invoke(null, new object[] { new[] { standIn.UnsecUrl, "MAIN.sText", "Grüße" } });
+            } finally {
+                Console.SetOut(console);
+            }
+            Assert.Contains("MAIN.sText = \"Grüße\"", output.ToString());
         }
     }
 }

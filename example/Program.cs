@@ -9,7 +9,8 @@ class Program {
         var service = new UnsecBasicHttpEndpoint();
         if (args.Length > 0) service.Url = args[0];
         string variableName = args.Length > 1 ? args[1] : "MAIN.sText";
-        byte[] value = Encoding.GetEncoding(1252).GetBytes(args.Length > 2 ? args[2] : "Hello PLC"); // a PLC STRING holds Windows-1252 text
+        Encoding plcText = Encoding.GetEncoding(1252); // a PLC STRING holds Windows-1252 text
+        byte[] value = plcText.GetBytes(args.Length > 2 ? args[2] : "Hello PLC");
         const int port = 851; // the PLC's ADS port; netId null: the service's own device
 
         DeviceInfo info = service.ReadDeviceInfo(null, port, true);
@@ -19,6 +20,6 @@ class Program {
 
         service.Write1(null, port, true, variableName, value);
         byte[] read = service.Read1(null, port, true, variableName, value.Length, true);
-        Console.WriteLine("{0} = \"{1}\"", variableName, Encoding.GetEncoding(1252).GetString(read));
+        Console.WriteLine("{0} = \"{1}\"", variableName, plcText.GetString(read));
     }
 }

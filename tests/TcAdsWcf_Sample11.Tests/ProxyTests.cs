@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
 using System.Net;
 using System.Reflection;
 using System.Web.Services.Protocols;
@@ -116,12 +115,11 @@ namespace TcAdsWcf_Sample11.Tests {
 
         [Fact]
         public void ExampleWritesTheGivenTextAndPrintsItReadBack() {
-            string path = typeof(ProxyTests).Assembly.GetCustomAttributes<AssemblyMetadataAttribute>().Single(a => a.Key == "Example").Value;
             var output = new StringWriter();
             TextWriter console = Console.Out;
             Console.SetOut(output);
             try {
-                Assembly.LoadFrom(path).EntryPoint.Invoke(null, new object[] { new[] { standIn.UnsecUrl, "MAIN.sText", "Grüße" } });
+                Assembly.Load("Example").EntryPoint.Invoke(null, new object[] { new[] { standIn.UnsecUrl, "MAIN.sText", "Grüße" } });
             } finally {
                 Console.SetOut(console);
             }
